@@ -102,6 +102,7 @@ namespace DemotivationFactory
             this.pictureBox1.Size = new System.Drawing.Size(616, 256);
             this.pictureBox1.TabIndex = 3;
             this.pictureBox1.TabStop = false;
+            this.pictureBox1.DoubleClick += new System.EventHandler(this.pictureBox1_DoubleClick);
             this.pictureBox1.Move += new System.EventHandler(this.pictureBox1_Move);
             this.pictureBox1.Resize += new System.EventHandler(this.pictureBox1_Resize);
             // 
