@@ -49,6 +49,15 @@ namespace DemotivationFactory.Tests
                 Assert.Equal(47, Grip(panel, "N").Left);
                 Assert.Equal(27, Grip(panel, "W").Top);
 
+                // A grip's repaint leaves the Graphics it is handed usable for the rest of the paint.
+                using (Bitmap bitmap = new Bitmap(5, 5))
+                using (Graphics g = Graphics.FromImage(bitmap))
+                {
+                    Ui.Raise(Grip(panel, "NW"), "OnPaint", new PaintEventArgs(g, new Rectangle(0, 0, 5, 5)));
+                    g.FillRectangle(Brushes.Red, 2, 2, 1, 1);
+                    Assert.Equal(Color.Red.ToArgb(), bitmap.GetPixel(2, 2).ToArgb());
+                }
+
                 panel.Size = new Size(140, 100);
                 Assert.Equal(new Point(67, 0), Grip(panel, "N").Location);
                 Assert.Equal(new Point(67, 95), Grip(panel, "S").Location);

@@ -115,7 +115,6 @@ namespace Sellerix.XControl
             Rectangle rectangle = new Rectangle(0,0,_width - 1, _height -1);
             g.FillRectangle(Brushes.White, rectangle);
             g.DrawRectangle(Pens.Black, rectangle);
-            g.Dispose();
         }
 
         /// <summary>

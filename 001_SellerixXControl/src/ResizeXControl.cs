@@ -60,6 +60,8 @@ namespace Sellerix.XControl
             Pen p = new Pen(hatchBrush, 1);
             p.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
             g.DrawRectangle(p, rectangle);
+            p.Dispose();
+            hatchBrush.Dispose();
 
             base.OnPaint(e);
         }

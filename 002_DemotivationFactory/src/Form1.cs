@@ -75,7 +75,10 @@ namespace DemotivationFactory
 
                 if(dlg.ShowDialog() == DialogResult.OK)
                 { 
+                    Image oldImage = pictureBox1.Image;
                     pictureBox1.Image = Image.FromFile(dlg.FileName);
+                    if (oldImage != null)
+                        oldImage.Dispose();
                 }
             }
             catch(Exception ex)
@@ -116,11 +119,14 @@ namespace DemotivationFactory
                
                 // Draw order matters: the background comes first, then both captions, then the
                 // picture over its area, then the frame on top.
-                ctx.FillRectangle(new SolidBrush(panelOut.BackColor), rectPanel);
+                using (SolidBrush brush = new SolidBrush(panelOut.BackColor))
+                    ctx.FillRectangle(brush, rectPanel);
                 // The text is centred both ways inside the text box bounds, to match the boxes'
                 // centred TextAlign.
-                ctx.DrawString(txtBig.Text, txtBig.Font, new SolidBrush(txtBig.ForeColor), rectTxtMain, strFormat);
-                ctx.DrawString(txtSmall.Text, txtSmall.Font, new SolidBrush(txtSmall.ForeColor), rectTxtSub, strFormat);
+                using (SolidBrush brush = new SolidBrush(txtBig.ForeColor))
+                    ctx.DrawString(txtBig.Text, txtBig.Font, brush, rectTxtMain, strFormat);
+                using (SolidBrush brush = new SolidBrush(txtSmall.ForeColor))
+                    ctx.DrawString(txtSmall.Text, txtSmall.Font, brush, rectTxtSub, strFormat);
                 
                 // Hides the resize grip added in the constructor so it is not captured in the
                 // saved image. It is shown again straight after capture.
