@@ -11,10 +11,10 @@ namespace DemotivationFactory
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Index order must match SetSizeMod callers: 0 Normal, 1 Zoom, 2 CenterImage, 3
+        /// Index order must match SetSizeMode callers: 0 Normal, 1 Zoom, 2 CenterImage, 3
         /// StretchImage, for ribbonButton1..4.
         /// </summary>
-        List<PictureBoxSizeMode> psize = new List<PictureBoxSizeMode>();
+        List<PictureBoxSizeMode> sizeModes = new List<PictureBoxSizeMode>();
         
         public Form1()
         {
@@ -22,17 +22,17 @@ namespace DemotivationFactory
 
             StartPosition = FormStartPosition.CenterScreen;
            
-            psize.Add(PictureBoxSizeMode.Normal);
-            psize.Add(PictureBoxSizeMode.Zoom);
-            psize.Add(PictureBoxSizeMode.CenterImage);
-            psize.Add(PictureBoxSizeMode.StretchImage);
+            sizeModes.Add(PictureBoxSizeMode.Normal);
+            sizeModes.Add(PictureBoxSizeMode.Zoom);
+            sizeModes.Add(PictureBoxSizeMode.CenterImage);
+            sizeModes.Add(PictureBoxSizeMode.StretchImage);
 
             pictureBox1.Controls.Add(new ResizeXControl());
             txtBig.Controls.Add(new ResizeXControl());
             txtSmall.Controls.Add(new ResizeXControl());
 
             // Starts in Zoom mode, labelled with the text of ribbonButton2.
-            SetSizeMod(1, ribbonButton2.Text);
+            SetSizeMode(1, ribbonButton2.Text);
             DemotivationSize();
 
             // These replace the preset colours set in the designer.
@@ -196,17 +196,17 @@ namespace DemotivationFactory
         /// <summary>
         /// Returns the passed-in colour unchanged if the dialog is cancelled.
         /// </summary>
-        private Color ChangeColor(Color _color)
+        private Color ChangeColor(Color color)
         {            
             ColorDialog dlg = new ColorDialog();
-            dlg.Color = _color;
+            dlg.Color = color;
           
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 return dlg.Color;
             }
 
-            return _color;
+            return color;
         }
         
         /// <summary>
@@ -232,7 +232,7 @@ namespace DemotivationFactory
 
         #endregion
 
-        #region обработчики раibbon элементов
+        #region обработчики ribbon элементов
 
 
         private void tStripOpenImage_Click(object sender, EventArgs e)
@@ -246,10 +246,10 @@ namespace DemotivationFactory
             about.ShowDialog();
         }
         
-        private void SetSizeMod(int indexMode, string title)
+        private void SetSizeMode(int indexMode, string title)
         {
             rbcmbImageStyle.Text = title;
-            pictureBox1.SizeMode = psize[indexMode];
+            pictureBox1.SizeMode = sizeModes[indexMode];
         }
 
         private void rbtnSave_Click(object sender, EventArgs e)
@@ -353,22 +353,22 @@ namespace DemotivationFactory
 
         private void ribbonButton1_Click(object sender, EventArgs e)
         {
-            SetSizeMod(0, ((RibbonButton)sender).Text);
+            SetSizeMode(0, ((RibbonButton)sender).Text);
         }
 
         private void ribbonButton2_Click(object sender, EventArgs e)
         {
-            SetSizeMod(1, ((RibbonButton)sender).Text);
+            SetSizeMode(1, ((RibbonButton)sender).Text);
         }
 
         private void ribbonButton3_Click(object sender, EventArgs e)
         {
-            SetSizeMod(2, ((RibbonButton)sender).Text);
+            SetSizeMode(2, ((RibbonButton)sender).Text);
         }
 
         private void ribbonButton4_Click(object sender, EventArgs e)
         {
-            SetSizeMod(3, ((RibbonButton)sender).Text);
+            SetSizeMode(3, ((RibbonButton)sender).Text);
         }
 
         #endregion
